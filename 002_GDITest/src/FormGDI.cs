@@ -131,7 +131,7 @@ namespace GDITest
                     // 图形学形状的大小
                     Rectangle srcRect = new Rectangle(0, 0, 120, 120);
                     // 得到 Image 对象
-                    Image img = Image.FromFile("..\\..\\pic.jpg");
+                    Image img = Image.FromFile("../../pic.jpg");
                     // 创建第 1 个画刷
                     TextureBrush tb1 = new TextureBrush(img);
                     // 创建第 2 个画刷
