@@ -37,16 +37,28 @@ namespace Tests
             Assert.Equal(Color.Red.ToArgb(), DrawAndRead("tsmiFillRectangle", new Point(250, 100), Color.Red).ToArgb());
         }
 
-        [Fact]
-        public void TextureBrushFillsBothRectanglesFromThePicture()
+        /// <summary>Runs a test from 002_GDITest/bin/Debug, where the README starts the program.</summary>
+        static void FromStartFolder(Action test)
         {
             string start = Environment.CurrentDirectory;
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "002_GDITest")))
                 dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            // Started as the README says, from 002_GDITest/bin/Debug.
             Environment.CurrentDirectory = Path.Combine(dir, "002_GDITest", "bin", "Debug");
             try
+            {
+                test();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = start;
+            }
+        }
+
+        [Fact]
+        public void TextureBrushFillsBothRectanglesFromThePicture()
+        {
+            FromStartFolder(() =>
             {
                 Color picture;
                 using (Bitmap pic = new Bitmap("../../pic.jpg"))
@@ -54,11 +66,28 @@ namespace Tests
 
                 Assert.Equal(picture.ToArgb(), DrawAndRead("tsmiTextureBrush", new Point(250, 100), picture).ToArgb());
                 Assert.Equal(picture.ToArgb(), DrawAndRead("tsmiTextureBrush", new Point(250, 210), picture).ToArgb());
-            }
-            finally
+            });
+        }
+
+        [Fact]
+        public void TextureBrushRepaintsFreeThePictureAndBrushes()
+        {
+            FromStartFolder(() =>
             {
-                Environment.CurrentDirectory = start;
-            }
+                using (FormGDI form = new FormGDI())
+                {
+                    form.Show();
+                    Run.Field<ToolStripMenuItem>(form, "tsmiTextureBrush").PerformClick();
+                    form.Refresh();
+                    Process self = Process.GetCurrentProcess();
+                    long before = self.WorkingSet64;
+                    for (int i = 0; i < 100; i++)
+                        form.Refresh();
+                    self.Refresh();
+                    // Each paint loads the picture and makes two brushes; kept, they grow by megabytes.
+                    Assert.InRange(self.WorkingSet64 - before, long.MinValue, 8 << 20);
+                }
+            });
         }
     }
 }

@@ -50,6 +50,7 @@ namespace GDITest
                     // Runs from (100,100) to (300,200), a 200 by 100 pixel diagonal.
                     Point p2 = new Point(300, 200);
                     g.DrawLine(pRed, p1, p2);
+                    pRed.Dispose();
                     break;
                 case "rectangle":
                     // 使用矩形对象绘制矩形
@@ -92,6 +93,7 @@ namespace GDITest
                     pBlue.DashStyle = DashStyle.DashDot;
                     // 绘制矩形
                     g.DrawRectangle(pBlue, rect2);
+                    pBlue.Dispose();
                     break;
                 case "fill_rectangle":
                     g.FillRectangle(Brushes.Red, rect);
@@ -119,11 +121,14 @@ namespace GDITest
                     // 使用图案画刷绘制图形
                     g.FillRectangle(hb1, rect1);
                     g.FillRectangle(hb2, rect2);
+                    hb1.Dispose();
+                    hb2.Dispose();
                     break;
                 case "SolidBrush":
                     // 创建蓝色单色画刷
                     SolidBrush sb = new SolidBrush(Color.Blue);
                     g.FillEllipse(sb, rect);
+                    sb.Dispose();
                     break;
                 // The relative image path is resolved against the working directory; a missing
                 // file throws from Image.FromFile inside the paint handler.
@@ -139,6 +144,9 @@ namespace GDITest
                     // 应用绘图操作
                     g.FillRectangle(tb1, rect1);
                     g.FillRectangle(tb2, rect2);
+                    tb1.Dispose();
+                    tb2.Dispose();
+                    img.Dispose();
                     break;
                 // The gradient spans only a 50 by 50 box, so across the 200-pixel rectangles it
                 // repeats four times horizontally.
@@ -151,10 +159,14 @@ namespace GDITest
                     // 应用绘图操作
                     g.FillRectangle(lb1, rect1);
                     g.FillRectangle(lb2, rect2);
+                    lb1.Dispose();
+                    lb2.Dispose();
                     break;
                 default:
                     break;
             }
+            p.Dispose();
+            g.Dispose();
         }
 
         /// <summary>
