@@ -1,7 +1,7 @@
 namespace CMS
 {
     /// <summary>
-    /// Menu choices; the numbers likely match what staff type at the menu.
+    /// Menu choices; each number is what is typed at the menu.
     /// </summary>
     enum STATUS
     {

@@ -21,11 +21,7 @@ namespace CMS
         public SavingAccountCustomer(string[] info):base(info)
         {
         }
-        /// <summary>
-        /// Hides any InterestRate on Customer, so code holding a Customer reference does not reach
-        /// this rate.
-        /// </summary>
-        new static public decimal InterestRate
+        static public decimal InterestRate
         {
             set
             {
